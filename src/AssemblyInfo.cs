@@ -1,3 +1,6 @@
 using System.Runtime.CompilerServices;
 
+using Infragistics;
+
+[assembly: StringResourceLocation(AssemblyRef.AssemblyName + ".Strings")]
 [assembly: InternalsVisibleTo("Tests")]
