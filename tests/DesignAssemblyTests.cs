@@ -1,3 +1,5 @@
+using System.Reflection;
+
 using Xunit;
 
 public class DesignAssemblyTests
@@ -8,5 +10,15 @@ public class DesignAssemblyTests
 		Assert.Equal("Slider", SR.GetString("SliderCategory"));
 		Assert.Equal("Drags the slider's value along its track.", SR.GetString("ThumbDescription"));
 		Assert.Null(SR.GetString("NoSuchString"));
+	}
+
+	[Fact]
+	public void AssemblyIsNamedTitledAndDescribedByAssemblyRef()
+	{
+		Assembly assembly = typeof(SR).Assembly;
+		Assert.Equal(AssemblyRef.AssemblyName, assembly.GetName().Name);
+		Assert.Equal(AssemblyRef.AssemblyName, assembly.GetCustomAttribute<AssemblyTitleAttribute>().Title);
+		Assert.Equal(AssemblyRef.AssemblyProduct, assembly.GetCustomAttribute<AssemblyProductAttribute>().Product);
+		Assert.Equal(AssemblyRef.AssemblyDescriptionBase, assembly.GetCustomAttribute<AssemblyDescriptionAttribute>().Description);
 	}
 }
